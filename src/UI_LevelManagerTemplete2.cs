@@ -14,8 +14,7 @@ public class UI_LevelManagerTemplete2 : MonoBehaviour
 
 	void Start ()
 	{
-		GameObject gameObj = new GameObject("Admob");
-		gameObj.AddComponent<AdmobInterstitial>();
+		new GameObject("Admob").AddComponent<AdmobInterstitial>();
 
 
 		// Matches temp's default of 1.
